@@ -17,7 +17,7 @@ namespace torneTec.EIF.GUI.Definitions
 		#region IFMainGUI
 		public interface IFMainGUI
 		{
-			void Start(Container Handle, Container flags);
+			void Start(Container.Container Handle, Container.Container flags);
 			void AddNewControl(Control parent, string viewName, Control page);
 			void RemoveControl(Control parent, Control page);
 			void OpenAboutDlg();
@@ -32,7 +32,7 @@ namespace torneTec.EIF.GUI.Definitions
 		#region IFGUILibrary
 		public interface IFGUILibrary
 		{
-            void Init(Container Handle, Container flags);
+            void Init(Container.Container Handle, Container.Container flags);
             object GetManagementAccess();
             object GetKernelAccess();
             void SetFilters(Dictionary<object, object> filters);
