@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using torneTec.EIF.Container;
 
 namespace torneTec.EIF.GUI.Definitions
 {
@@ -59,7 +58,7 @@ namespace torneTec.EIF.GUI.Definitions
 		#region IFGUILibraryLoadControl
 		public interface IFGUILibraryLoadControl
 		{
-			Control Load(System.Windows.Forms.Control parent, out string viewName);
+			Control Load(Control parent, out string viewName);
 			string GetPosition();
 		}
 		#endregion
