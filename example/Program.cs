@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using torneTec.EIF.Dataobject.Definitions.SWModule.Occurrence;
-using torneTec.EIF.GUI.Definitions;
 
 namespace torneTec.EIF.GUI.Definitions.Example
 {

@@ -1,5 +1,4 @@
 using torneTec.EIF.Dataobject.Definitions.SWModule.Occurrence;
-using torneTec.EIF.GUI.Definitions;
 using Xunit;
 
 namespace torneTec.EIF.GUI.Definitions.Tests
